@@ -14,8 +14,7 @@ namespace HelloWorld2
             // This prints before the Archon constructor runs, so the fusion message always
             // precedes the creation message.
             Console.WriteLine("결합합니다.");
-            Archon archon = new Archon();
-            return archon;
+            return new Archon();
             
         }
     }
